@@ -1,0 +1,9 @@
+using System.Windows;
+using IWshRuntimeLibrary;
+
+namespace Belostat
+{
+    public partial class App : Application
+    {
+    }
+}
