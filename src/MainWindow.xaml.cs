@@ -44,9 +44,11 @@ namespace Belostat
             // folder.
             System.IO.Directory.CreateDirectory(dossier);
             // File.Copy is called without the overwrite flag, so it throws IOException when the
-            // destination file already exists. Running the install again over an existing Belostat
-            // folder therefore stops at this first copy. Writing under Program Files also needs
-            // write access there, which usually means an elevated process.
+            // destination file already exists. Each folder's files left by an earlier install are
+            // therefore deleted, by their source names, before its copies. Writing under Program
+            // Files also needs write access there, which usually means an elevated process.
+            foreach (String fichier in System.IO.Directory.GetFiles(System.Environment.CurrentDirectory.ToString()))
+                System.IO.File.Delete(dossier + "\\" + System.IO.Path.GetFileName(fichier));
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\belostat.xlsm", dossier + "\\belostat.xlsm");
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\aide.pdf", dossier + "\\aide.pdf");
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\Belostat.html", dossier + "\\Belostat.html");
@@ -165,6 +167,8 @@ namespace Belostat
 
             //cree le folder img
             System.IO.Directory.CreateDirectory(dossier3);
+            foreach (String fichier in System.IO.Directory.GetFiles(System.Environment.CurrentDirectory.ToString() + "\\img"))
+                System.IO.File.Delete(dossier3 + "\\" + System.IO.Path.GetFileName(fichier));
 
             //coller toutes les img
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\img\\carreau.jpg", dossier3 + "\\carreau.jpg");
@@ -186,6 +190,8 @@ namespace Belostat
 
             //cree le folder cards
             System.IO.Directory.CreateDirectory(dossier4);
+            foreach (String fichier in System.IO.Directory.GetFiles(System.Environment.CurrentDirectory.ToString() + "\\img\\cartes"))
+                System.IO.File.Delete(dossier4 + "\\" + System.IO.Path.GetFileName(fichier));
 
             //coller toutes les img-cards
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\img\\cartes\\7C.jpg", dossier4 + "\\7C.jpg");
@@ -230,6 +236,8 @@ namespace Belostat
 
             //cree le folder cards
             System.IO.Directory.CreateDirectory(dossier5);
+            foreach (String fichier in System.IO.Directory.GetFiles(System.Environment.CurrentDirectory.ToString() + "\\img\\cartes\\entete"))
+                System.IO.File.Delete(dossier5 + "\\" + System.IO.Path.GetFileName(fichier));
 
             //coller toutes les img-entete-cards
             System.IO.File.Copy(System.Environment.CurrentDirectory.ToString() + "\\img\\cartes\\entete\\7C.jpg", dossier5 + "\\7C.jpg");
